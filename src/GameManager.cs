@@ -1,0 +1,6 @@
+public class GameManager {
+	public static string package;
+	public static void SetPackage (string name) {
+		package = name;
+	}
+}
