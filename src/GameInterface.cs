@@ -4,4 +4,5 @@ public abstract class GameInterface {
 		gameInterface = _gameInterface;
 	}
 }
-public class GameInterfaceImp : GameInterface {}
+public class GameInterfaceImp : GameInterface {
+}

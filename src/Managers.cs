@@ -10,8 +10,13 @@ public class CarManager : Manager<CarManager> {
 		this.count = count;
 	}
 }
-public class PlayerManager : Manager<PlayerManager> {}
-public class SetManager : Manager<SetManager> {}
-public class MapManager : Manager<MapManager> {}
-public class GameMgr : Manager<GameMgr> {}
-public class ResManager : Manager<ResManager> {}
+public class PlayerManager : Manager<PlayerManager> {
+}
+public class SetManager : Manager<SetManager> {
+}
+public class MapManager : Manager<MapManager> {
+}
+public class GameMgr : Manager<GameMgr> {
+}
+public class ResManager : Manager<ResManager> {
+}

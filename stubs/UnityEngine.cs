@@ -9,7 +9,8 @@ namespace UnityEngine {
 			return obj != null && !obj.destroyed;
 		}
 	}
-	public class GameObject : Object {}
+	public class GameObject : Object {
+	}
 	public class MonoBehaviour : Object {
 		public GameObject gameObject = new GameObject ();
 	}
